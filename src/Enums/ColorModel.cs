@@ -1,0 +1,9 @@
+namespace Lormenix.JustType
+{
+	public enum ColorModel
+	{
+		White,
+		Gray,
+		Black,
+	}
+}
