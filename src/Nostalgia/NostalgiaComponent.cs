@@ -7,4 +7,10 @@ namespace Lormenix.Nostalgia {
             LicenseManager.Validate(this.GetType());
         }
     }
+
+    /// <summary>
+    ///     Licence provider of the Nostalgia components: a licence file beside the assembly.
+    /// </summary>
+    public class NostalgiaLP: LicFileLicenseProvider {
+    }
 }

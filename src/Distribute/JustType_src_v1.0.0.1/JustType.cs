@@ -338,6 +338,8 @@ public class JustType : Form
 	/// </summary>
 	private void Form1_Shown(object sender, EventArgs e)
 	{
+		if (!KeyboardDisplay.Settings.Visible)
+			Hide();
 		if (KeyboardDisplay.Settings.AutoPopup)
 		{
 			timer.Stop();

@@ -75,4 +75,20 @@ namespace Lormenix.Nostalgia
 
 		MenuPopup,
 	}
+
+	/// <summary>
+	/// Buttons of an alert message box
+	/// </summary>
+	[System.Flags]
+	public enum MessageButtons
+	{
+		OK = 0x01,
+		Cancel = 0x02,
+		Abort = 0x04,
+		Retry = 0x08,
+		Ignore = 0x10,
+		Yes = 0x20,
+		No = 0x40,
+		Close = 0x80,
+	}
 }
