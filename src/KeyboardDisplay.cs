@@ -234,10 +234,10 @@ namespace Lormenix.JustType
                     int x1 = left * unit / 4, y1 = row * unit;
                     left += Layouts[layout][row][i + 1];
                     int x2 = left * unit / 4, y2 = y1 + unit;
-                    Point[] top;
                     if (scanCode == 0)
                         continue;
-                    else if (keys.TryGetValue(scanCode, out top))
+                    Point[] top;
+                    if (keys.TryGetValue(scanCode, out top))
                         keys[scanCode] = new Point[] { top[0], top[1], new Point(x2, y2), new Point(x1, y2), new Point(x1, y1), new Point(top[0].X, y1) };
                     else
                         keys[scanCode] = new Point[] { new Point(x1, y1), new Point(x2, y1), new Point(x2, y2), new Point(x1, y2) };
