@@ -47,7 +47,7 @@ namespace Lormenix.JustType
             this.buttonDonate.DialogResult = System.Windows.Forms.DialogResult.Yes;
             this.buttonDonate.Location = new System.Drawing.Point(12, 80);
             this.buttonDonate.Name = "buttonDonate";
-            this.buttonDonate.Size = new System.Drawing.Size(104, 28);
+            this.buttonDonate.Size = new System.Drawing.Size(130, 28);
             this.buttonDonate.TabIndex = 0;
             this.buttonDonate.Text = "Donate now";
             this.buttonDonate.UseVisualStyleBackColor = true;
@@ -55,9 +55,9 @@ namespace Lormenix.JustType
             // buttonNever
             // 
             this.buttonNever.DialogResult = System.Windows.Forms.DialogResult.No;
-            this.buttonNever.Location = new System.Drawing.Point(128, 80);
+            this.buttonNever.Location = new System.Drawing.Point(154, 80);
             this.buttonNever.Name = "buttonNever";
-            this.buttonNever.Size = new System.Drawing.Size(104, 28);
+            this.buttonNever.Size = new System.Drawing.Size(130, 28);
             this.buttonNever.TabIndex = 1;
             this.buttonNever.Text = "Don't ask again";
             this.buttonNever.UseVisualStyleBackColor = true;
@@ -65,9 +65,9 @@ namespace Lormenix.JustType
             // buttonLater
             // 
             this.buttonLater.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.buttonLater.Location = new System.Drawing.Point(244, 80);
+            this.buttonLater.Location = new System.Drawing.Point(296, 80);
             this.buttonLater.Name = "buttonLater";
-            this.buttonLater.Size = new System.Drawing.Size(104, 28);
+            this.buttonLater.Size = new System.Drawing.Size(130, 28);
             this.buttonLater.TabIndex = 2;
             this.buttonLater.Text = "Later";
             this.buttonLater.UseVisualStyleBackColor = true;
@@ -78,7 +78,7 @@ namespace Lormenix.JustType
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.White;
             this.CancelButton = this.buttonLater;
-            this.ClientSize = new System.Drawing.Size(360, 120);
+            this.ClientSize = new System.Drawing.Size(438, 120);
             this.Controls.Add(this.labelText);
             this.Controls.Add(this.buttonDonate);
             this.Controls.Add(this.buttonNever);

@@ -37,14 +37,14 @@ namespace Lormenix.JustType
             // 
             this.labelText.Location = new System.Drawing.Point(12, 12);
             this.labelText.Name = "labelText";
-            this.labelText.Size = new System.Drawing.Size(396, 150);
+            this.labelText.Size = new System.Drawing.Size(396, 180);
             this.labelText.TabIndex = 2;
             this.labelText.Text = "Welcome to JustType!\r\n\r\nJust type: the keyboard pops up as you type, each finger's keys in its colour and the key you press lit, and fades away when you stop.\r\n\r\nPress both Ctrl keys one after the other to show or hide it.\r\n\r\nThe menu of the tray icon holds Settings and Exit.";
             // 
             // buttonDonate
             // 
             this.buttonDonate.DialogResult = System.Windows.Forms.DialogResult.Yes;
-            this.buttonDonate.Location = new System.Drawing.Point(196, 170);
+            this.buttonDonate.Location = new System.Drawing.Point(196, 200);
             this.buttonDonate.Name = "buttonDonate";
             this.buttonDonate.Size = new System.Drawing.Size(100, 28);
             this.buttonDonate.TabIndex = 1;
@@ -54,7 +54,7 @@ namespace Lormenix.JustType
             // buttonClose
             // 
             this.buttonClose.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.buttonClose.Location = new System.Drawing.Point(308, 170);
+            this.buttonClose.Location = new System.Drawing.Point(308, 200);
             this.buttonClose.Name = "buttonClose";
             this.buttonClose.Size = new System.Drawing.Size(100, 28);
             this.buttonClose.TabIndex = 0;
@@ -67,7 +67,7 @@ namespace Lormenix.JustType
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.White;
             this.CancelButton = this.buttonClose;
-            this.ClientSize = new System.Drawing.Size(420, 210);
+            this.ClientSize = new System.Drawing.Size(420, 240);
             this.Controls.Add(this.labelText);
             this.Controls.Add(this.buttonDonate);
             this.Controls.Add(this.buttonClose);
