@@ -11,7 +11,6 @@ namespace Lormenix.Nostalgia
 	{
 		Min = 0x00000001,
 		Max = 0x7FFFFFFF,
-		SystemSound = 0x0001,
 		SystemAlert = 0x0002,
 		SystemForeground = 0x0003,
 		SystemMenuStart = 0x0004,
