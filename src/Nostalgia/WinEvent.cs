@@ -338,13 +338,13 @@ namespace Lormenix.Nostalgia
 
         protected override void Dispose(bool disposing)
         {
-            if (!disposing) Deactivate();
+            Deactivate();
             base.Dispose(disposing);
         }
 
-        static IntPtr Hook;
+        IntPtr Hook;
         private delegate void WinEventDelegate(IntPtr Hook, uint EventType, IntPtr WindowHandle, int ObjectID, int ChildID, uint EventThread, uint EventTime);
-        static WinEventDelegate Dlg;
+        WinEventDelegate Dlg;
 
         private uint process;
         private uint thread;
