@@ -125,8 +125,8 @@ public class JustType : Form
 		this.panelResize.Name = "panelResize";
 		this.panelResize.Size = new System.Drawing.Size(17, 271);
 		this.panelResize.TabIndex = 1;
-		this.panelResize.Paint += new System.Windows.Forms.PaintEventHandler(this.panel2_Paint);
-		this.panelResize.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panel4_MouseDown);
+		this.panelResize.Paint += new System.Windows.Forms.PaintEventHandler(this.panelResize_Paint);
+		this.panelResize.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panelResize_MouseDown);
 		// 
 		// panelButtonSplit
 		// 
@@ -244,7 +244,7 @@ public class JustType : Form
 		this.panelKeyboard.Name = "panelKeyboard";
 		this.panelKeyboard.Size = new System.Drawing.Size(612, 289);
 		this.panelKeyboard.TabIndex = 2;
-		this.panelKeyboard.Paint += new System.Windows.Forms.PaintEventHandler(this.panel3_Paint);
+		this.panelKeyboard.Paint += new System.Windows.Forms.PaintEventHandler(this.panelKeyboard_Paint);
 		this.panelKeyboard.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panelKeyboard_MouseDown);
 		// 
 		// winEvent
@@ -252,7 +252,7 @@ public class JustType : Form
 		this.winEvent.Active = false;
 		this.winEvent.Process = ((uint)(0u));
 		this.winEvent.Thread = ((uint)(0u));
-		this.winEvent.WindowForeground += new Lormenix.Nostalgia.WindowEventHandler(this.winEvent1_WindowForeground);
+		this.winEvent.WindowForeground += new Lormenix.Nostalgia.WindowEventHandler(this.winEvent_WindowForeground);
 		// 
 		// JustType
 		// 
@@ -460,7 +460,7 @@ public class JustType : Form
 	/// <summary>
 	/// Windows event handler.
 	/// </summary>
-	private void winEvent1_WindowForeground(object sender, WindowEventArgs e)
+	private void winEvent_WindowForeground(object sender, WindowEventArgs e)
 	{
 		KeyboardDisplay.RedrawWindow(panelKeyboard.Handle, IntPtr.Zero, IntPtr.Zero, 33u);
 	}
@@ -468,7 +468,7 @@ public class JustType : Form
 	/// <summary>
 	/// Keyboard panel paint event handler.
 	/// </summary>
-	private void panel3_Paint(object sender, PaintEventArgs e)
+	private void panelKeyboard_Paint(object sender, PaintEventArgs e)
 	{
 		KeyboardDisplay.PaintKeyboard(e.Graphics, KeyboardDisplay.Settings.Layout, KeyboardDisplay.Settings.Fingering, panelKeyboard.ClientRectangle.Width, true);
 
@@ -529,9 +529,9 @@ public class JustType : Form
 		}
 	}
 	/// <summary>
-	/// Keyboard panel mouse down event.
+	/// Resize panel mouse down event.
 	/// </summary>
-	private void panel4_MouseDown(object sender, MouseEventArgs e)
+	private void panelResize_MouseDown(object sender, MouseEventArgs e)
 	{
 		if (e.Button == MouseButtons.Left)
 		{
@@ -621,7 +621,7 @@ public class JustType : Form
 	/// <summary>
 	/// Resize sizing panel paint event handler.
 	/// </summary>
-	private void panel2_Paint(object sender, PaintEventArgs e)
+	private void panelResize_Paint(object sender, PaintEventArgs e)
 {
   Int32 c = 5;
   while (c < (panelResize.ClientSize.Width - 3))                
