@@ -41,8 +41,8 @@ namespace Lormenix.JustType
             this.pictureBoxFingering1 = new System.Windows.Forms.PictureBox();
             this.pictureBoxFingering0 = new System.Windows.Forms.PictureBox();
             this.panelColor = new System.Windows.Forms.Panel();
-            this.pictureBox2 = new System.Windows.Forms.PictureBox();
             this.pictureBoxColor1 = new System.Windows.Forms.PictureBox();
+            this.pictureBoxColor0 = new System.Windows.Forms.PictureBox();
             this.pictureBoxColor2 = new System.Windows.Forms.PictureBox();
             this.labelHeader = new System.Windows.Forms.Label();
             this.panelButtons = new System.Windows.Forms.Panel();
@@ -71,8 +71,8 @@ namespace Lormenix.JustType
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxFingering1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxFingering0)).BeginInit();
             this.panelColor.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxColor1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxColor0)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxColor2)).BeginInit();
             this.panelButtons.SuspendLayout();
             this.panelOptions.SuspendLayout();
@@ -247,8 +247,8 @@ namespace Lormenix.JustType
             // 
             // panelColor
             // 
-            this.panelColor.Controls.Add(this.pictureBox2);
             this.panelColor.Controls.Add(this.pictureBoxColor1);
+            this.panelColor.Controls.Add(this.pictureBoxColor0);
             this.panelColor.Controls.Add(this.pictureBoxColor2);
             this.panelColor.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelColor.Location = new System.Drawing.Point(12, 551);
@@ -259,35 +259,35 @@ namespace Lormenix.JustType
             this.panelColor.Tag = "Keyboard Background";
             this.panelColor.Visible = false;
             // 
-            // pictureBox2
-            // 
-            this.pictureBox2.BackColor = System.Drawing.Color.White;
-            this.pictureBox2.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox2.Image")));
-            this.pictureBox2.Location = new System.Drawing.Point(211, 40);
-            this.pictureBox2.Margin = new System.Windows.Forms.Padding(0);
-            this.pictureBox2.Name = "pictureBox2";
-            this.pictureBox2.Padding = new System.Windows.Forms.Padding(8);
-            this.pictureBox2.Size = new System.Drawing.Size(202, 145);
-            this.pictureBox2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
-            this.pictureBox2.TabIndex = 3;
-            this.pictureBox2.TabStop = false;
-            this.pictureBox2.Tag = "1";
-            this.pictureBox2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox_MouseDown);
-            // 
             // pictureBoxColor1
             // 
-            this.pictureBoxColor1.BackColor = System.Drawing.Color.Red;
+            this.pictureBoxColor1.BackColor = System.Drawing.Color.White;
             this.pictureBoxColor1.Image = ((System.Drawing.Image)(resources.GetObject("pictureBoxColor1.Image")));
-            this.pictureBoxColor1.Location = new System.Drawing.Point(9, 40);
+            this.pictureBoxColor1.Location = new System.Drawing.Point(211, 40);
             this.pictureBoxColor1.Margin = new System.Windows.Forms.Padding(0);
             this.pictureBoxColor1.Name = "pictureBoxColor1";
             this.pictureBoxColor1.Padding = new System.Windows.Forms.Padding(8);
             this.pictureBoxColor1.Size = new System.Drawing.Size(202, 145);
             this.pictureBoxColor1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
-            this.pictureBoxColor1.TabIndex = 2;
+            this.pictureBoxColor1.TabIndex = 3;
             this.pictureBoxColor1.TabStop = false;
-            this.pictureBoxColor1.Tag = "0";
+            this.pictureBoxColor1.Tag = "1";
             this.pictureBoxColor1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox_MouseDown);
+            // 
+            // pictureBoxColor0
+            // 
+            this.pictureBoxColor0.BackColor = System.Drawing.Color.Red;
+            this.pictureBoxColor0.Image = ((System.Drawing.Image)(resources.GetObject("pictureBoxColor0.Image")));
+            this.pictureBoxColor0.Location = new System.Drawing.Point(9, 40);
+            this.pictureBoxColor0.Margin = new System.Windows.Forms.Padding(0);
+            this.pictureBoxColor0.Name = "pictureBoxColor0";
+            this.pictureBoxColor0.Padding = new System.Windows.Forms.Padding(8);
+            this.pictureBoxColor0.Size = new System.Drawing.Size(202, 145);
+            this.pictureBoxColor0.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.pictureBoxColor0.TabIndex = 2;
+            this.pictureBoxColor0.TabStop = false;
+            this.pictureBoxColor0.Tag = "0";
+            this.pictureBoxColor0.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox_MouseDown);
             // 
             // pictureBoxColor2
             // 
@@ -359,7 +359,7 @@ namespace Lormenix.JustType
             this.buttonNext.TabIndex = 0;
             this.buttonNext.Text = "Next >";
             this.buttonNext.UseVisualStyleBackColor = true;
-            this.buttonNext.Click += new System.EventHandler(this.button1_Click);
+            this.buttonNext.Click += new System.EventHandler(this.buttonNext_Click);
             // 
             // panelOptions
             // 
@@ -430,7 +430,7 @@ namespace Lormenix.JustType
             this.trackBarHideDelay.TabIndex = 3;
             this.trackBarHideDelay.TickStyle = System.Windows.Forms.TickStyle.TopLeft;
             this.trackBarHideDelay.Value = 10;
-            this.trackBarHideDelay.ValueChanged += new System.EventHandler(this.trackBarOpacity_ValueChanged);
+            this.trackBarHideDelay.ValueChanged += new System.EventHandler(this.trackBar_ValueChanged);
             // 
             // labelAuto
             // 
@@ -459,7 +459,7 @@ namespace Lormenix.JustType
             this.trackBarOpacity.TabIndex = 6;
             this.trackBarOpacity.TickStyle = System.Windows.Forms.TickStyle.TopLeft;
             this.trackBarOpacity.Value = 10;
-            this.trackBarOpacity.ValueChanged += new System.EventHandler(this.trackBarOpacity_ValueChanged);
+            this.trackBarOpacity.ValueChanged += new System.EventHandler(this.trackBar_ValueChanged);
             // 
             // checkBoxAuto
             // 
@@ -512,8 +512,8 @@ namespace Lormenix.JustType
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxFingering0)).EndInit();
             this.panelColor.ResumeLayout(false);
             this.panelColor.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxColor1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxColor0)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxColor2)).EndInit();
             this.panelButtons.ResumeLayout(false);
             this.panelOptions.ResumeLayout(false);
@@ -540,8 +540,8 @@ namespace Lormenix.JustType
         private System.Windows.Forms.PictureBox pictureBoxFingering2;
         private System.Windows.Forms.Panel panelColor;
         private System.Windows.Forms.PictureBox pictureBoxColor2;
-        private System.Windows.Forms.PictureBox pictureBox2;
         private System.Windows.Forms.PictureBox pictureBoxColor1;
+        private System.Windows.Forms.PictureBox pictureBoxColor0;
         private System.Windows.Forms.Label labelHeader;
         private System.Windows.Forms.Panel panelButtons;
         private System.Windows.Forms.Button buttonPrev;

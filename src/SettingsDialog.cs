@@ -102,7 +102,7 @@ namespace Lormenix.JustType
         {
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonNext_Click(object sender, EventArgs e)
         {
             if (panelFingering.Visible)
             {
@@ -157,7 +157,7 @@ namespace Lormenix.JustType
             labelAutoValue.Text = (trackBarHideDelay.Value).ToString() + " sec";
         }
 
-        private void trackBarOpacity_ValueChanged(object sender, EventArgs e)
+        private void trackBar_ValueChanged(object sender, EventArgs e)
         {
             UpdateLabels();
         }
