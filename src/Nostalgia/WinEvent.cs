@@ -372,221 +372,216 @@ namespace Lormenix.Nostalgia
 
         private void RaiseWinEvent(IntPtr hook, uint eventType, IntPtr windowHandle, int objectID, int childID, uint eventThread, uint eventTime)
         {
-            bool a = true;
-
             if (this.WinEventHook != null) this.WinEventHook(this, new WinEventHookEventArgs(hook, eventType, windowHandle, objectID, childID, eventThread, eventTime));
 
-            if (a)
+            switch ((EventType)eventType)
             {
-                switch ((EventType)eventType)
-                {
-                    case EventType.SystemDragDropStart:
-                    case EventType.SystemDragDropEnd:
-                    case EventType.SystemDialogStart:
-                    case EventType.SystemDialogEnd:
-                    case EventType.ObjectDescriptionChange:
-                        {
-                            break;
-                        }
-                    case EventType.SystemAlert:
-                        {
-                            if (this.SystemAlert == null) break;
+                case EventType.SystemDragDropStart:
+                case EventType.SystemDragDropEnd:
+                case EventType.SystemDialogStart:
+                case EventType.SystemDialogEnd:
+                case EventType.ObjectDescriptionChange:
+                    {
+                        break;
+                    }
+                case EventType.SystemAlert:
+                    {
+                        if (this.SystemAlert == null) break;
 
-                            MessageButtons buttons = 0;
-                            IntPtr buttonHandle = IntPtr.Zero;
-                            StringBuilder buttonType = new StringBuilder(32768);
-                            StringBuilder messageText = new StringBuilder(32768);
-                            StringBuilder title = new StringBuilder(32768);
-                            do
+                        MessageButtons buttons = 0;
+                        IntPtr buttonHandle = IntPtr.Zero;
+                        StringBuilder buttonType = new StringBuilder(32768);
+                        StringBuilder messageText = new StringBuilder(32768);
+                        StringBuilder title = new StringBuilder(32768);
+                        do
+                        {
+                            buttonHandle = Win32.FindWindowEx(windowHandle, buttonHandle, null, null);
+                            if (buttonHandle != IntPtr.Zero)
                             {
-                                buttonHandle = Win32.FindWindowEx(windowHandle, buttonHandle, null, null);
-                                if (buttonHandle != IntPtr.Zero)
+                                Win32.GetClassName(buttonHandle, buttonType, 32767);
+                                if (buttonType.ToString() == "Button")
                                 {
-                                    Win32.GetClassName(buttonHandle, buttonType, 32767);
-                                    if (buttonType.ToString() == "Button")
-                                    {
-                                        uint buttonID = Win32.GetWindowLong(buttonHandle, -12);
+                                    uint buttonID = Win32.GetWindowLong(buttonHandle, -12);
 
-                                        switch (buttonID)
-                                        {
-                                            case 1: buttons |= MessageButtons.OK; break;
-                                            case 2: buttons |= MessageButtons.Cancel; break;
-                                            case 3: buttons |= MessageButtons.Abort; break;
-                                            case 4: buttons |= MessageButtons.Retry; break;
-                                            case 5: buttons |= MessageButtons.Ignore; break;
-                                            case 6: buttons |= MessageButtons.Yes; break;
-                                            case 7: buttons |= MessageButtons.No; break;
-                                            case 8: buttons |= MessageButtons.Close; break;
-                                        }
-                                    }
-                                    else if (String.IsNullOrEmpty(messageText.ToString()) && buttonType.ToString() == "Static")
+                                    switch (buttonID)
                                     {
-                                        Win32.GetWindowText(buttonHandle, messageText, 32767);
+                                        case 1: buttons |= MessageButtons.OK; break;
+                                        case 2: buttons |= MessageButtons.Cancel; break;
+                                        case 3: buttons |= MessageButtons.Abort; break;
+                                        case 4: buttons |= MessageButtons.Retry; break;
+                                        case 5: buttons |= MessageButtons.Ignore; break;
+                                        case 6: buttons |= MessageButtons.Yes; break;
+                                        case 7: buttons |= MessageButtons.No; break;
+                                        case 8: buttons |= MessageButtons.Close; break;
                                     }
                                 }
+                                else if (String.IsNullOrEmpty(messageText.ToString()) && buttonType.ToString() == "Static")
+                                {
+                                    Win32.GetWindowText(buttonHandle, messageText, 32767);
+                                }
                             }
-                            while (buttonHandle != IntPtr.Zero);
+                        }
+                        while (buttonHandle != IntPtr.Zero);
 
-                            Win32.GetWindowText(windowHandle, title, 32767);
-                            this.SystemAlert(this, new SystemAlertEventArgs((Alert)childID, windowHandle, title.ToString(), messageText.ToString(), buttons, eventTime));
-                            break;
-                        }
-                    case EventType.SystemForeground:
-                        {
-                            if (this.WindowForeground != null) this.WindowForeground(this, new WindowEventArgs(windowHandle, eventTime));
-                            break;
-                        }
-                    case EventType.SystemMenuStart:
-                        {
-                            if (this.MenuStart != null) this.MenuStart(this, new MenuEventArgs(windowHandle, getMenuType(objectID), eventTime));
-                            break;
-                        }
-                    case EventType.SystemMenuEnd:
-                        {
-                            if (this.MenuEnd != null) this.MenuEnd(this, new MenuEventArgs(windowHandle, getMenuType(objectID), eventTime));
-                            break;
-                        }
-                    case EventType.SystemMenuPopupStart:
-                        {
-                            if (this.MenuPopupStart != null) this.MenuPopupStart(this, new MenuEventArgs(windowHandle, getMenuType(objectID), eventTime));
-                            break;
-                        }
-                    case EventType.SystemMenuPopupEnd:
-                        {
-                            if (this.MenuPopupEnd != null) this.MenuPopupEnd(this, new MenuEventArgs(windowHandle, getMenuType(objectID), eventTime));
-                            break;
-                        }
-                    case EventType.SystemCaptureStart:
-                        {
-                            if (this.CaptureStart != null) this.CaptureStart(this, new WindowEventArgs(windowHandle, eventTime));
-                            break;
-                        }
-                    case EventType.SystemCaptureEnd:
-                        {
-                            if (this.CaptureEnd != null) this.CaptureEnd(this, new WindowEventArgs(windowHandle, eventTime));
-                            break;
-                        }
-                    case EventType.SystemMoveSizeStart:
-                        {
-                            if (this.MoveSizeStart != null) this.MoveSizeStart(this, new WindowEventArgs(windowHandle, eventTime));
-                            break;
-                        }
-                    case EventType.SystemMoveSizeEnd:
-                        {
-                            if (this.MoveSizeEnd != null) this.MoveSizeEnd(this, new WindowEventArgs(windowHandle, eventTime));
-                            break;
-                        }
-                    case EventType.SystemContextHelpStart:
-                        {
-                            if (this.ContextHelpStart != null) this.ContextHelpStart(this, new WindowEventArgs(windowHandle, eventTime));
-                            break;
-                        }
-                    case EventType.SystemContextHelpEnd:
-                        {
-                            if (this.ContextHelpEnd != null) this.ContextHelpEnd(this, new WindowEventArgs(windowHandle, eventTime));
-                            break;
-                        }
-                    case EventType.SystemScrollingStart:
-                        {
-                            if (this.ScrollingStart != null) this.ScrollingStart(this, new ScrollingEventArgs(windowHandle, getScrollingType(objectID), eventTime));
-                            break;
-                        }
-                    case EventType.SystemScrollingEnd:
-                        {
-                            if (this.ScrollingEnd != null) this.ScrollingEnd(this, new ScrollingEventArgs(windowHandle, getScrollingType(objectID), eventTime));
-                            break;
-                        }
-                    case EventType.SystemSwitchStart:
-                        {
-                            if (this.SwitchStart != null) this.SwitchStart(this, new WindowEventArgs(windowHandle, eventTime));
-                            break;
-                        }
-                    case EventType.SystemSwitchEnd:
-                        {
-                            if (this.SwitchEnd != null) this.SwitchEnd(this, new WindowEventArgs(windowHandle, eventTime));
-                            break;
-                        }
-                    case EventType.SystemMinimizeStart:
-                        {
-                            if (this.MinimizeStart != null) this.MinimizeStart(this, new WindowEventArgs(windowHandle, eventTime));
-                            break;
-                        }
-                    case EventType.SystemMinimizeEnd:
-                        {
-                            if (this.MinimizeEnd != null) this.MinimizeEnd(this, new WindowEventArgs(windowHandle, eventTime));
-                            break;
-                        }
-                    case EventType.ObjectCreate:
-                        {
-                            if (this.ObjectCreate != null) this.ObjectCreate(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
-                            break;
-                        }
-                    case EventType.ObjectDestroy:
-                        {
-                            if (this.ObjectDestroy != null) this.ObjectDestroy(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
-                            break;
-                        }
-                    case EventType.ObjectShow:
-                        {
-                            if (this.ObjectShow != null) this.ObjectShow(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
-                            break;
-                        }
-                    case EventType.ObjectHide:
-                        {
-                            if (this.ObjectHide != null) this.ObjectHide(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
-                            break;
-                        }
-                    case EventType.ObjectReorder:
-                        {
-                            if (this.ObjectReorder != null) this.ObjectReorder(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
-                            break;
-                        }
-                    case EventType.ObjectFocus:
-                        {
-                            if (this.ObjectFocus != null) this.ObjectFocus(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
-                            break;
-                        }
-                    case EventType.ObjectSelection:
-                        {
-                            if (this.ObjectSelection != null) this.ObjectSelection(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
-                            break;
-                        }
-                    case EventType.ObjectSelectionAdd:
-                        {
-                            if (this.ObjectSelectionAdd != null) this.ObjectSelectionAdd(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
-                            break;
-                        }
-                    case EventType.ObjectSelectionRemove:
-                        {
-                            if (this.ObjectSelectionRemove != null) this.ObjectSelectionRemove(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
-                            break;
-                        }
-                    case EventType.ObjectSelectionWithin:
-                        {
-                            if (this.ObjectSelectionWithin != null) this.ObjectSelectionWithin(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
-                            break;
-                        }
-                    case EventType.ObjectStateChange:
-                        {
-                            if (this.ObjectStateChanged != null) this.ObjectStateChanged(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
-                            break;
-                        }
-                    case EventType.ObjectLocationChange:
-                        {
-                            if (this.ObjectLocationChanged != null) this.ObjectLocationChanged(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
-                            break;
-                        }
-                    case EventType.ObjectNameChange:
-                        {
-                            if (this.ObjectNameChanged != null) this.ObjectNameChanged(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
-                            break;
-                        }
-                    case EventType.ObjectValueChange:
-                        {
-                            if (this.ObjectValueChanged != null) this.ObjectValueChanged(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
-                            break;
-                        }
-                }
+                        Win32.GetWindowText(windowHandle, title, 32767);
+                        this.SystemAlert(this, new SystemAlertEventArgs((Alert)childID, windowHandle, title.ToString(), messageText.ToString(), buttons, eventTime));
+                        break;
+                    }
+                case EventType.SystemForeground:
+                    {
+                        if (this.WindowForeground != null) this.WindowForeground(this, new WindowEventArgs(windowHandle, eventTime));
+                        break;
+                    }
+                case EventType.SystemMenuStart:
+                    {
+                        if (this.MenuStart != null) this.MenuStart(this, new MenuEventArgs(windowHandle, getMenuType(objectID), eventTime));
+                        break;
+                    }
+                case EventType.SystemMenuEnd:
+                    {
+                        if (this.MenuEnd != null) this.MenuEnd(this, new MenuEventArgs(windowHandle, getMenuType(objectID), eventTime));
+                        break;
+                    }
+                case EventType.SystemMenuPopupStart:
+                    {
+                        if (this.MenuPopupStart != null) this.MenuPopupStart(this, new MenuEventArgs(windowHandle, getMenuType(objectID), eventTime));
+                        break;
+                    }
+                case EventType.SystemMenuPopupEnd:
+                    {
+                        if (this.MenuPopupEnd != null) this.MenuPopupEnd(this, new MenuEventArgs(windowHandle, getMenuType(objectID), eventTime));
+                        break;
+                    }
+                case EventType.SystemCaptureStart:
+                    {
+                        if (this.CaptureStart != null) this.CaptureStart(this, new WindowEventArgs(windowHandle, eventTime));
+                        break;
+                    }
+                case EventType.SystemCaptureEnd:
+                    {
+                        if (this.CaptureEnd != null) this.CaptureEnd(this, new WindowEventArgs(windowHandle, eventTime));
+                        break;
+                    }
+                case EventType.SystemMoveSizeStart:
+                    {
+                        if (this.MoveSizeStart != null) this.MoveSizeStart(this, new WindowEventArgs(windowHandle, eventTime));
+                        break;
+                    }
+                case EventType.SystemMoveSizeEnd:
+                    {
+                        if (this.MoveSizeEnd != null) this.MoveSizeEnd(this, new WindowEventArgs(windowHandle, eventTime));
+                        break;
+                    }
+                case EventType.SystemContextHelpStart:
+                    {
+                        if (this.ContextHelpStart != null) this.ContextHelpStart(this, new WindowEventArgs(windowHandle, eventTime));
+                        break;
+                    }
+                case EventType.SystemContextHelpEnd:
+                    {
+                        if (this.ContextHelpEnd != null) this.ContextHelpEnd(this, new WindowEventArgs(windowHandle, eventTime));
+                        break;
+                    }
+                case EventType.SystemScrollingStart:
+                    {
+                        if (this.ScrollingStart != null) this.ScrollingStart(this, new ScrollingEventArgs(windowHandle, getScrollingType(objectID), eventTime));
+                        break;
+                    }
+                case EventType.SystemScrollingEnd:
+                    {
+                        if (this.ScrollingEnd != null) this.ScrollingEnd(this, new ScrollingEventArgs(windowHandle, getScrollingType(objectID), eventTime));
+                        break;
+                    }
+                case EventType.SystemSwitchStart:
+                    {
+                        if (this.SwitchStart != null) this.SwitchStart(this, new WindowEventArgs(windowHandle, eventTime));
+                        break;
+                    }
+                case EventType.SystemSwitchEnd:
+                    {
+                        if (this.SwitchEnd != null) this.SwitchEnd(this, new WindowEventArgs(windowHandle, eventTime));
+                        break;
+                    }
+                case EventType.SystemMinimizeStart:
+                    {
+                        if (this.MinimizeStart != null) this.MinimizeStart(this, new WindowEventArgs(windowHandle, eventTime));
+                        break;
+                    }
+                case EventType.SystemMinimizeEnd:
+                    {
+                        if (this.MinimizeEnd != null) this.MinimizeEnd(this, new WindowEventArgs(windowHandle, eventTime));
+                        break;
+                    }
+                case EventType.ObjectCreate:
+                    {
+                        if (this.ObjectCreate != null) this.ObjectCreate(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
+                        break;
+                    }
+                case EventType.ObjectDestroy:
+                    {
+                        if (this.ObjectDestroy != null) this.ObjectDestroy(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
+                        break;
+                    }
+                case EventType.ObjectShow:
+                    {
+                        if (this.ObjectShow != null) this.ObjectShow(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
+                        break;
+                    }
+                case EventType.ObjectHide:
+                    {
+                        if (this.ObjectHide != null) this.ObjectHide(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
+                        break;
+                    }
+                case EventType.ObjectReorder:
+                    {
+                        if (this.ObjectReorder != null) this.ObjectReorder(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
+                        break;
+                    }
+                case EventType.ObjectFocus:
+                    {
+                        if (this.ObjectFocus != null) this.ObjectFocus(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
+                        break;
+                    }
+                case EventType.ObjectSelection:
+                    {
+                        if (this.ObjectSelection != null) this.ObjectSelection(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
+                        break;
+                    }
+                case EventType.ObjectSelectionAdd:
+                    {
+                        if (this.ObjectSelectionAdd != null) this.ObjectSelectionAdd(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
+                        break;
+                    }
+                case EventType.ObjectSelectionRemove:
+                    {
+                        if (this.ObjectSelectionRemove != null) this.ObjectSelectionRemove(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
+                        break;
+                    }
+                case EventType.ObjectSelectionWithin:
+                    {
+                        if (this.ObjectSelectionWithin != null) this.ObjectSelectionWithin(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
+                        break;
+                    }
+                case EventType.ObjectStateChange:
+                    {
+                        if (this.ObjectStateChanged != null) this.ObjectStateChanged(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
+                        break;
+                    }
+                case EventType.ObjectLocationChange:
+                    {
+                        if (this.ObjectLocationChanged != null) this.ObjectLocationChanged(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
+                        break;
+                    }
+                case EventType.ObjectNameChange:
+                    {
+                        if (this.ObjectNameChanged != null) this.ObjectNameChanged(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
+                        break;
+                    }
+                case EventType.ObjectValueChange:
+                    {
+                        if (this.ObjectValueChanged != null) this.ObjectValueChanged(this, new ObjectEventArgs(windowHandle, (ObjectType)objectID, childID, eventTime));
+                        break;
+                    }
             }
         }
 
