@@ -73,8 +73,8 @@ namespace Lormenix.Nostalgia {
     public class ScrollingEventArgs: WindowEventArgs {
         private ScrollingType _ScrollingType;
         public ScrollingType ScrollingType { get { return _ScrollingType; } }
-        public ScrollingEventArgs(IntPtr windowHandle, ScrollingType ScrollingType, uint eventTime): base(windowHandle, eventTime) {
-            _ScrollingType = ScrollingType;
+        public ScrollingEventArgs(IntPtr windowHandle, ScrollingType scrollingType, uint eventTime): base(windowHandle, eventTime) {
+            _ScrollingType = scrollingType;
         }
     }
 
